@@ -4,7 +4,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Automation;
 using Infragistics.Windows.DataPresenter;
-using Infragistics.Windows.Editors;
 using System.Collections;
 
 namespace UnboundSort
