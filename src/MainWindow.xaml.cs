@@ -24,6 +24,9 @@ namespace UnboundSort
             // DataContext is set before the XAML loads, so the myDataList binding resolves against
             // this ViewModel on first evaluation.
             InitializeComponent();
+
+            // The grid sorts DataProperty's text as numbers.
+            this.mainGrid.FieldSettings.SortComparer = new DataComparer();
         }
     }
 
